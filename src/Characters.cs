@@ -1,0 +1,6 @@
+public class Characters
+{
+	public enum CharacterType
+	{
+	}
+}

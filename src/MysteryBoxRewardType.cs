@@ -1,0 +1,7 @@
+public enum MysteryBoxRewardType
+{
+	coins,
+	character,
+	trophy,
+	powerup,
+}

@@ -1,0 +1,7 @@
+public enum PowerupType
+{
+	jetpack,
+	jumpBooster,
+	magnetBooster,
+	doubleScoreMultiplier,
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+public abstract class Selector : MonoBehaviour
+{
+	public abstract void PerformSelection (List<GameObject> objectsToVisit);
+}

@@ -1,0 +1,4 @@
+public class TrophyData
+{
+	public string name;
+}
