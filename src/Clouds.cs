@@ -15,10 +15,14 @@ public class Clouds : MonoBehaviour
 	public float cloudSize;		
 	public GameObject cloudPrefab;		
 
-	/// <summary>
-	/// Empty, so clouds are not generated from these settings at startup.
-	/// </summary>
 	void Start()
 	{
+		for (int i = 0; i < numberOfClouds; i++)
+		{
+			Transform cloud = ((GameObject)Instantiate(cloudPrefab)).transform;
+			cloud.parent = transform;
+			cloud.localScale = Vector3.one * cloudSize;
+			cloud.localPosition = new Vector3(0, 0, i * cloudDistance % skyLength);
+		}
 	}
 }
