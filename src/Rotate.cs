@@ -10,14 +10,13 @@ public class Rotate : MonoBehaviour
 
     public float Rotate_Z;
 
-    /// <summary>
-    /// Start and Update are empty, so Rotate_X, Rotate_Y and Rotate_Z currently rotate nothing.
-    /// </summary>
     private void Start()
     {
+        m_trans = transform;
     }
 
     private void Update()
     {
+        m_trans.Rotate(Rotate_X * Time.deltaTime, Rotate_Y * Time.deltaTime, Rotate_Z * Time.deltaTime);
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -12,5 +13,32 @@ public class Tests
 		MonoBehaviour.RunFrame(0.1f);
 		Assert.True(shown.value);
 		Assert.False(other.value);
+	}
+
+	[Fact]
+	public void CloudsWrapWithinTheSky()
+	{
+		Clouds sky = new GameObject("Sky").AddComponent<Clouds>();
+		sky.skyLength = 10;
+		sky.cloudDistance = 4;
+		sky.numberOfClouds = 4;
+		sky.cloudSize = 2;
+		sky.cloudPrefab = new GameObject("Cloud");
+		MonoBehaviour.RunFrame(0.1f);
+		List<Transform> clouds = NGUITools.FindActive<Transform>().FindAll(cloud => cloud.parent == sky.transform);
+		Assert.Equal(new[] { 0f, 4, 8, 2 }, clouds.ConvertAll(cloud => cloud.localPosition.z));
+		Assert.All(clouds, cloud => Assert.Equal("(2.0, 2.0, 2.0)", cloud.localScale.ToString()));
+	}
+
+	[Fact]
+	public void RotateTurnsBySpeedTimesTime()
+	{
+		Rotate coin = new GameObject("Coin").AddComponent<Rotate>();
+		coin.Rotate_X = 10;
+		coin.Rotate_Y = -20;
+		coin.Rotate_Z = 30;
+		MonoBehaviour.RunFrame(0.25f);
+		MonoBehaviour.RunFrame(0.5f);
+		Assert.Equal("(7.5, -15.0, 22.5)", coin.transform.eulerAngles.ToString());
 	}
 }
