@@ -1,4 +1,4 @@
-// The start: plays the engine's part, building a small scene from the real scripts and running a second of frames.
+// The start: plays the engine's part with a small scene of the real scripts.
 using System;
 using UnityEngine;
 

@@ -18,7 +18,7 @@ namespace UnityEngine
 	{
 		public GameObject gameObject;
 		public Transform transform { get { return gameObject.transform; } }
-		public override string name { get { return gameObject.name; } set { gameObject.name = value; } }
+		public override string name { get { return gameObject.name; } }
 	}
 
 	public class MonoBehaviour : Component
@@ -39,7 +39,7 @@ namespace UnityEngine
 
 		void Call(string method)
 		{
-			MethodInfo found = GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+			MethodInfo found = GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic);
 			if (found != null)
 				found.Invoke(this, null);
 		}
@@ -82,7 +82,9 @@ namespace UnityEngine
 
 		public void Rotate(float xAngle, float yAngle, float zAngle)
 		{
-			eulerAngles = new Vector3(eulerAngles.x + xAngle, eulerAngles.y + yAngle, eulerAngles.z + zAngle);
+			eulerAngles.x += xAngle;
+			eulerAngles.y += yAngle;
+			eulerAngles.z += zAngle;
 		}
 	}
 
@@ -105,7 +107,7 @@ namespace UnityEngine
 
 		public override string ToString()
 		{
-			return string.Format("({0:F1}, {1:F1}, {2:F1})", x, y, z);
+			return $"({x:F1}, {y:F1}, {z:F1})";
 		}
 	}
 
