@@ -41,4 +41,18 @@ public class Tests
 		MonoBehaviour.RunFrame(0.5f);
 		Assert.Equal("(7.5, -15.0, 22.5)", coin.transform.eulerAngles.ToString());
 	}
+
+	[Fact]
+	public void SpawnPointPicksOnlyTheWeightedPickup()
+	{
+		SpawnPoint point = new GameObject("Spawn point").AddComponent<SpawnPoint>();
+		point.jetpackPickup = new GameObject("Jetpack");
+		point.jetpackPickup.AddComponent<SpawnPointObject>();
+		point.magnetBooster = new GameObject("Magnet");
+		point.magnetBooster.AddComponent<SpawnPointObject>().probabilityWeight = 2;
+		List<GameObject> objectsToVisit = new List<GameObject>();
+		for (int i = 0; i < 20; i++)
+			point.PerformSelection(objectsToVisit);
+		Assert.Equal(20, objectsToVisit.FindAll(picked => picked == point.magnetBooster).Count);
+	}
 }
