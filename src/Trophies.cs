@@ -25,9 +25,16 @@ public class Trophies
 		Mysterybox,
 		Mission,
 	}
-	/// <summary>
-	/// Null here, so any lookup throws until another value is assigned.
-	/// </summary>
-	public static readonly Dictionary<Trophy, TrophyData> trophyData = null; 
+	public static readonly Dictionary<Trophy, TrophyData> trophyData = new Dictionary<Trophy, TrophyData>
+	{
+		{ Trophy.diamond, new TrophyData { name = "Diamond" } },
+		{ Trophy.goldbar, new TrophyData { name = "Gold Bar" } },
+		{ Trophy.goldChainClock, new TrophyData { name = "Gold Chain Clock" } },
+		{ Trophy.goldChainDollar, new TrophyData { name = "Gold Chain Dollar" } },
+		{ Trophy.goldSkull, new TrophyData { name = "Gold Skull" } },
+		{ Trophy.headphones, new TrophyData { name = "Headphones" } },
+		{ Trophy.lpBlack, new TrophyData { name = "Black LP" } },
+		{ Trophy.tapeBlack, new TrophyData { name = "Black Tape" } },
+	};
 	
 }

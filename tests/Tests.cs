@@ -55,4 +55,11 @@ public class Tests
 			point.PerformSelection(objectsToVisit);
 		Assert.Equal(20, objectsToVisit.FindAll(picked => picked == point.magnetBooster).Count);
 	}
+
+	[Fact]
+	public void EveryTrophyHasNamedData()
+	{
+		foreach (Trophies.Trophy trophy in System.Enum.GetValues(typeof(Trophies.Trophy)))
+			Assert.NotEmpty(Trophies.trophyData[trophy].name);
+	}
 }
