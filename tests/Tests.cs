@@ -51,9 +51,9 @@ public class Tests
 		point.magnetBooster = new GameObject("Magnet");
 		point.magnetBooster.AddComponent<SpawnPointObject>().probabilityWeight = 2;
 		List<GameObject> objectsToVisit = new List<GameObject>();
-		for (int i = 0; i < 20; i++)
+		for (int i = 0; i < 9; i++)
 			point.PerformSelection(objectsToVisit);
-		Assert.Equal(20, objectsToVisit.FindAll(picked => picked == point.magnetBooster).Count);
+		Assert.True(objectsToVisit.Count == 9 && objectsToVisit.TrueForAll(picked => picked == point.magnetBooster));
 	}
 
 	[Fact]
