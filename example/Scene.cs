@@ -1,4 +1,4 @@
-// The start: plays the engine's part with a small scene of the real scripts.
+// The start: runs frames of a small scene of the real scripts.
 using System;
 using UnityEngine;
 

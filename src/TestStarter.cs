@@ -13,6 +13,7 @@ public class TestStarter : MonoBehaviour
             if (toggle.name.Equals(screenToShowAtStart) && toggle.value == false)
                 toggle.value = true;
         }
+        enabled = false;
 #endif
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the NGUI interface package, which no registry serves: only what the scripts call.
+// Stand-in for NGUI, which no registry serves: only what the scripts call.
 using System.Collections.Generic;
 using UnityEngine;
 

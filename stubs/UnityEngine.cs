@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine, which is not rebuilt here: only what the scripts call, and its frame loop.
+// Stand-in for the Unity engine: only what the scripts call, and its frame loop.
 using System.Collections.Generic;
 using System.Reflection;
 
@@ -23,6 +23,7 @@ namespace UnityEngine
 
 	public class MonoBehaviour : Component
 	{
+		public bool enabled = true;
 		bool started;
 
 		public static void RunFrame(float deltaTime)
@@ -40,7 +41,7 @@ namespace UnityEngine
 		void Call(string method)
 		{
 			MethodInfo found = GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic);
-			if (found != null)
+			if (found != null && enabled)
 				found.Invoke(this, null);
 		}
 	}

@@ -11,8 +11,10 @@ public class Tests
 		UIToggle other = new GameObject("Friends").AddComponent<UIToggle>();
 		new GameObject("Starter").AddComponent<TestStarter>().screenToShowAtStart = "Shop";
 		MonoBehaviour.RunFrame(0.1f);
-		Assert.True(shown.value);
-		Assert.False(other.value);
+		Assert.True(shown.value && !other.value);
+		shown.value = false;
+		MonoBehaviour.RunFrame(0.1f);
+		Assert.False(shown.value);
 	}
 
 	[Fact]
